@@ -1,0 +1,18 @@
+namespace Domino
+{
+	/// <summary>
+	/// Bit flags, so values combine with |. For example, CREATE_DOCS|DELETE_DOCS is 0x3.
+	/// </summary>
+	public enum ACCESS_PRIVILEGES
+	{
+		DBACL_CREATE_DOCS = 0x1,
+		DBACL_DELETE_DOCS = 0x2,
+		DBACL_CREATE_PRIV_AGENTS = 0x4,
+		DBACL_CREATE_PRIV_FOLDERS_VIEWS = 0x8,
+		DBACL_CREATE_SHARED_FOLDERS_VIEWS = 0x10,
+		DBACL_CREATE_SCRIPT_AGENTS = 0x20,
+		DBACL_READ_PUBLIC_DOCS = 0x40,
+		DBACL_WRITE_PUBLIC_DOCS = 0x80,
+		DBACL_REPLICATE_COPY_DOCS = 0x100,
+	}
+}

@@ -1,0 +1,16 @@
+namespace Domino
+{
+	/// <summary>
+	/// The compound values reuse the low bits. For example, 0x5 is 0x4|IGNORE, 0x6 is 0x4|CREATE,
+	/// 0x9 is 0x8|IGNORE and 0xa is 0x8|CREATE.
+	/// </summary>
+	public enum DXLIMPORTOPTION
+	{
+		DXLIMPORTOPTION_IGNORE = 0x1,
+		DXLIMPORTOPTION_CREATE = 0x2,
+		DXLIMPORTOPTION_REPLACE_ELSE_IGNORE = 0x5,
+		DXLIMPORTOPTION_REPLACE_ELSE_CREATE = 0x6,
+		DXLIMPORTOPTION_UPDATE_ELSE_IGNORE = 0x9,
+		DXLIMPORTOPTION_UPDATE_ELSE_CREATE = 0xa,
+	}
+}
