@@ -223,13 +223,13 @@ namespace Domino
         /// When lType is omitted it defaults to TAB_LEFT.
         /// </summary>
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(0x60020012)]
-        public virtual extern void SetTab([In] int lPosition, [In, ComAliasName("Domino.RT_TAB")] Domino.RT_TAB lType=RT_TAB.TAB_LEFT);
+        public virtual extern void SetTab([In] int lPosition, [In, ComAliasName("Domino.RT_TAB")] Domino._RT_TAB lType=_RT_TAB.TAB_LEFT);
         /// <summary>
         /// lInterval defaults to 1 and lType defaults to TAB_LEFT, so only lCount and lPosition are
         /// required.
         /// </summary>
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(0x60020013)]
-        public virtual extern void SetTabs([In] int lCount, [In] int lPosition, [In] int lInterval=1, [In, ComAliasName("Domino.RT_TAB")] Domino.RT_TAB lType=RT_TAB.TAB_LEFT);
+        public virtual extern void SetTabs([In] int lCount, [In] int lPosition, [In] int lInterval=1, [In, ComAliasName("Domino.RT_TAB")] Domino._RT_TAB lType=_RT_TAB.TAB_LEFT);
     }
 
     /// <summary>

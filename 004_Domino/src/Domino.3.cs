@@ -272,13 +272,13 @@ namespace Domino {
         [return: ComAliasNameAttribute("Domino.VC_ALIGN")]
         [MethodImplAttribute(MethodImplOptions.InternalCall)]
         [SpecialNameAttribute()]
-        public virtual extern VC_ALIGN get_Alignment();
+        public virtual extern _VC_ALIGN get_Alignment();
         
         [DispIdAttribute(1610743809)]
         [return: ComAliasNameAttribute("Domino.VC_DATEFMT")]
         [MethodImplAttribute(MethodImplOptions.InternalCall)]
         [SpecialNameAttribute()]
-        public virtual extern VC_DATEFMT get_DateFmt();
+        public virtual extern _VC_DATEFMT get_DateFmt();
         
         [DispIdAttribute(1610743810)]
         [return: ComAliasNameAttribute("Domino.COLORS")]
@@ -290,49 +290,49 @@ namespace Domino {
         [return: ComAliasNameAttribute("Domino.VC_FONTSTYLE")]
         [MethodImplAttribute(MethodImplOptions.InternalCall)]
         [SpecialNameAttribute()]
-        public virtual extern VC_FONTSTYLE get_FontStyle();
+        public virtual extern _VC_FONTSTYLE get_FontStyle();
         
         [DispIdAttribute(1610743815)]
         [return: ComAliasNameAttribute("Domino.VC_ALIGN")]
         [MethodImplAttribute(MethodImplOptions.InternalCall)]
         [SpecialNameAttribute()]
-        public virtual extern VC_ALIGN get_HeaderAlignment();
+        public virtual extern _VC_ALIGN get_HeaderAlignment();
         
         [DispIdAttribute(1610743835)]
         [return: ComAliasNameAttribute("Domino.VC_SEP")]
         [MethodImplAttribute(MethodImplOptions.InternalCall)]
         [SpecialNameAttribute()]
-        public virtual extern VC_SEP get_ListSep();
+        public virtual extern _VC_SEP get_ListSep();
         
         [DispIdAttribute(1610743836)]
         [return: ComAliasNameAttribute("Domino.VC_NUMATTR")]
         [MethodImplAttribute(MethodImplOptions.InternalCall)]
         [SpecialNameAttribute()]
-        public virtual extern VC_NUMATTR get_NumberAttrib();
+        public virtual extern _VC_NUMATTR get_NumberAttrib();
         
         [DispIdAttribute(1610743838)]
         [return: ComAliasNameAttribute("Domino.VC_NUMFMT")]
         [MethodImplAttribute(MethodImplOptions.InternalCall)]
         [SpecialNameAttribute()]
-        public virtual extern VC_NUMFMT get_NumberFormat();
+        public virtual extern _VC_NUMFMT get_NumberFormat();
         
         [DispIdAttribute(1610743841)]
         [return: ComAliasNameAttribute("Domino.VC_TDFMT")]
         [MethodImplAttribute(MethodImplOptions.InternalCall)]
         [SpecialNameAttribute()]
-        public virtual extern VC_TDFMT get_TimeDateFmt();
+        public virtual extern _VC_TDFMT get_TimeDateFmt();
         
         [DispIdAttribute(1610743842)]
         [return: ComAliasNameAttribute("Domino.VC_TIMEFMT")]
         [MethodImplAttribute(MethodImplOptions.InternalCall)]
         [SpecialNameAttribute()]
-        public virtual extern VC_TIMEFMT get_TimeFmt();
+        public virtual extern _VC_TIMEFMT get_TimeFmt();
         
         [DispIdAttribute(1610743843)]
         [return: ComAliasNameAttribute("Domino.VC_TIMEZONEFMT")]
         [MethodImplAttribute(MethodImplOptions.InternalCall)]
         [SpecialNameAttribute()]
-        public virtual extern VC_TIMEZONEFMT get_TimeZoneFmt();
+        public virtual extern _VC_TIMEZONEFMT get_TimeZoneFmt();
         
         /// <summary>
         /// As with the other setters in this class, it takes a raw int while the getter returns a

@@ -80,12 +80,12 @@ namespace Domino
         object Read([System.Runtime.InteropServices.In()] int lLength = -1);
         /// <summary>
         /// The -1 defaults on Read and ReadText are passed through unchanged to the server; cast to
-        /// STMREAD_LEN here because that parameter is typed by the enum alias, not a plain int.
+        /// _STMREAD_LEN here because that parameter is typed by the enum alias, not a plain int.
         /// </summary>
         [System.Runtime.InteropServices.DispId(1610743818)]
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)]
-        string ReadText([System.Runtime.InteropServices.In()] [System.Runtime.InteropServices.ComAliasName("Domino.STMREAD_LEN")] STMREAD_LEN lLength = ((STMREAD_LEN)(-1)), [System.Runtime.InteropServices.In()] [System.Runtime.InteropServices.ComAliasName("Domino.EOL_TYPE")] EOL_TYPE lEOL = EOL_TYPE.EOL_CRLF);
+        string ReadText([System.Runtime.InteropServices.In()] [System.Runtime.InteropServices.ComAliasName("Domino.STMREAD_LEN")] _STMREAD_LEN lLength = ((_STMREAD_LEN)(-1)), [System.Runtime.InteropServices.In()] [System.Runtime.InteropServices.ComAliasName("Domino.EOL_TYPE")] EOL_TYPE lEOL = EOL_TYPE.EOL_CRLF);
         [System.Runtime.InteropServices.DispId(1610743819)]
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         void Truncate();
@@ -159,7 +159,7 @@ namespace Domino
         void SetAction([System.Runtime.InteropServices.In()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] string pFormula);
         [System.Runtime.InteropServices.DispId(1610743840)]
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
-        void SetNamedElement([System.Runtime.InteropServices.In()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)] NotesDatabase pIDb, [System.Runtime.InteropServices.In()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] string pElementName, [System.Runtime.InteropServices.In()] [System.Runtime.InteropServices.ComAliasName("Domino.OE_CLASS")] OE_CLASS lClass);
+        void SetNamedElement([System.Runtime.InteropServices.In()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)] NotesDatabase pIDb, [System.Runtime.InteropServices.In()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] string pElementName, [System.Runtime.InteropServices.In()] [System.Runtime.InteropServices.ComAliasName("Domino.OE_CLASS")] _OE_CLASS lClass);
         [System.Runtime.InteropServices.DispId(1610743841)]
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         void SetNoteLink([System.Runtime.InteropServices.In()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.IUnknown)] object pIObj);

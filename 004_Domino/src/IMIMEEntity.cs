@@ -52,11 +52,11 @@ void GetContentAsText([In()] [MarshalAs(UnmanagedType.Interface)] NotesStream pI
 [DispId(1610743830)]
 void GetEntityAsText([In()] [MarshalAs(UnmanagedType.Interface)] NotesStream pINotesStream, [In()] [Optional()] [MarshalAs(UnmanagedType.Struct)] [DefaultParameterValue("")] ref object pHeaderFilters, [In()] bool bInclusive = false);
 /// <summary>
-/// Defaults to depth-first order; pass another SEARCH_PATH to walk the tree differently.
+/// Defaults to depth-first order; pass another _SEARCH_PATH to walk the tree differently.
 /// </summary>
 [return: MarshalAs(UnmanagedType.Interface)]
 [DispId(1610743831)]
-NotesMIMEEntity GetNextEntity([In()] [ComAliasName("Domino.SEARCH_PATH")] SEARCH_PATH lSearchPath = SEARCH_PATH.SEARCH_DEPTH);
+NotesMIMEEntity GetNextEntity([In()] [ComAliasName("Domino.SEARCH_PATH")] _SEARCH_PATH lSearchPath = _SEARCH_PATH.SEARCH_DEPTH);
 /// <summary>
 /// lNth is 1-based, so the default returns the first header with that name.
 /// </summary>
@@ -65,7 +65,7 @@ NotesMIMEEntity GetNextEntity([In()] [ComAliasName("Domino.SEARCH_PATH")] SEARCH
 NotesMIMEHeader GetNthHeader([In()] [MarshalAs(UnmanagedType.BStr)] string pHeaderName, [In()] int lNth = 1);
 [return: MarshalAs(UnmanagedType.Interface)]
 [DispId(1610743833)]
-NotesMIMEEntity GetPrevEntity([In()] [ComAliasName("Domino.SEARCH_PATH")] SEARCH_PATH lSearchPath = SEARCH_PATH.SEARCH_DEPTH);
+NotesMIMEEntity GetPrevEntity([In()] [ComAliasName("Domino.SEARCH_PATH")] _SEARCH_PATH lSearchPath = _SEARCH_PATH.SEARCH_DEPTH);
 [return: MarshalAs(UnmanagedType.Interface)]
 [DispId(1610743834)]
 NotesMIMEEntity GetPrevSibling();

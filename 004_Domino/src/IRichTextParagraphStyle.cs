@@ -17,7 +17,7 @@ namespace Domino {
 
 		[MethodImpl(MethodImplOptions.InternalCall)]
 		[DispId(1610743826)]
-		void SetTab([In] int lPosition, [In] [ComAliasName("Domino.RT_TAB")] RT_TAB lType = RT_TAB.TAB_LEFT);
+		void SetTab([In] int lPosition, [In] [ComAliasName("Domino.RT_TAB")] _RT_TAB lType = _RT_TAB.TAB_LEFT);
 
 		/// <summary>
 		/// Places lCount stops starting at lPosition and spaced lInterval apart, so 3, 100, 50
@@ -25,6 +25,6 @@ namespace Domino {
 		/// </summary>
 		[MethodImpl(MethodImplOptions.InternalCall)]
 		[DispId(1610743827)]
-		void SetTabs([In] int lCount, [In] int lPosition, [In] int lInterval = 1, [In] [ComAliasName("Domino.RT_TAB")] RT_TAB lType = RT_TAB.TAB_LEFT);
+		void SetTabs([In] int lCount, [In] int lPosition, [In] int lInterval = 1, [In] [ComAliasName("Domino.RT_TAB")] _RT_TAB lType = _RT_TAB.TAB_LEFT);
 	}
 }

@@ -146,13 +146,13 @@ namespace Domino
         [return: MarshalAs(UnmanagedType.Interface)]
         NotesDXLImporter CreateDXLImporter();
         /// <summary>
-        /// lType is the SESS_POLICY enum. The two trailing strings default to empty when they are
+        /// lType is the _SESS_POLICY enum. The two trailing strings default to empty when they are
         /// not supplied.
         /// </summary>
         [MethodImpl(MethodImplOptions.InternalCall)]
         [DispId(1610743857)]
         [return: MarshalAs(UnmanagedType.Interface)]
-        NotesDocument GetUserPolicySettings([In, MarshalAs(UnmanagedType.BStr)] string pServer, [In, MarshalAs(UnmanagedType.BStr)] string pName, [In, ComAliasName("Domino.SESS_POLICY")] SESS_POLICY lType, [In, MarshalAs(UnmanagedType.BStr)] string pExplicitPolicy = "", [In, MarshalAs(UnmanagedType.BStr)] string pReserved = "");
+        NotesDocument GetUserPolicySettings([In, MarshalAs(UnmanagedType.BStr)] string pServer, [In, MarshalAs(UnmanagedType.BStr)] string pName, [In, ComAliasName("Domino.SESS_POLICY")] _SESS_POLICY lType, [In, MarshalAs(UnmanagedType.BStr)] string pExplicitPolicy = "", [In, MarshalAs(UnmanagedType.BStr)] string pReserved = "");
 
         /// <summary>
         /// The returned hash string is the form that VerifyPassword accepts as pHashedPassword.

@@ -23,7 +23,7 @@ namespace Domino {
         [return: ComAliasName("Domino.VC_ALIGN")]
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         [SpecialName()]
-        VC_ALIGN get_Alignment();
+        _VC_ALIGN get_Alignment();
         
         /// <summary>
         ///Defines a date format within a column.
@@ -35,7 +35,7 @@ namespace Domino {
         [return: ComAliasName("Domino.VC_DATEFMT")]
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         [SpecialName()]
-        VC_DATEFMT get_DateFmt();
+        _VC_DATEFMT get_DateFmt();
         
         /// <summary>
         ///Determines the color of the font used in a column.
@@ -57,7 +57,7 @@ namespace Domino {
         [return: ComAliasName("Domino.VC_FONTSTYLE")]
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         [SpecialName()]
-        VC_FONTSTYLE get_FontStyle();
+        _VC_FONTSTYLE get_FontStyle();
         
         /// <summary>
         ///Determines the orientation of column headings in a view (Center, Left, Right) within a column
@@ -68,7 +68,7 @@ namespace Domino {
         [return: ComAliasName("Domino.VC_ALIGN")]
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         [SpecialName()]
-        VC_ALIGN get_HeaderAlignment();
+        _VC_ALIGN get_HeaderAlignment();
         
         /// <summary>
         ///Determines what character to show between items in a group of keywords.
@@ -79,7 +79,7 @@ namespace Domino {
         [return: ComAliasName("Domino.VC_SEP")]
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         [SpecialName()]
-        VC_SEP get_ListSep();
+        _VC_SEP get_ListSep();
         
         /// <summary>
         ///Specifies numeric display attributes that can add formatting to the value in a column.
@@ -90,7 +90,7 @@ namespace Domino {
         [return: ComAliasName("Domino.VC_NUMATTR")]
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         [SpecialName()]
-        VC_NUMATTR get_NumberAttrib();
+        _VC_NUMATTR get_NumberAttrib();
         
         /// <summary>
         ///Determines the numeric format (Fixed, Scientific, General, Percent) of values in a column.
@@ -101,7 +101,7 @@ namespace Domino {
         [return: ComAliasName("Domino.VC_NUMFMT")]
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         [SpecialName()]
-        VC_NUMFMT get_NumberFormat();
+        _VC_NUMFMT get_NumberFormat();
         
         /// <summary>
         ///Specifies a time or date format (Date Only, Time Only, or Date/Time) used within a column.
@@ -112,19 +112,19 @@ namespace Domino {
         [return: ComAliasName("Domino.VC_TDFMT")]
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         [SpecialName()]
-        VC_TDFMT get_TimeDateFmt();
+        _VC_TDFMT get_TimeDateFmt();
         
         /// <summary>
         ///Defines a time format within a column.
         ///
         ///Example: 
-        ///ival% = column.TimeFmt (VC_TIMEFMT)
+        ///ival% = column.TimeFmt (_VC_TIMEFMT)
         ///</summary>
         [DispId(0x60020022)]
         [return: ComAliasName("Domino.VC_TIMEFMT")]
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         [SpecialName()]
-        VC_TIMEFMT get_TimeFmt();
+        _VC_TIMEFMT get_TimeFmt();
         
         /// <summary>
         ///Determines how to calculate the time zone for a date in the column.
@@ -135,7 +135,7 @@ namespace Domino {
         [return: ComAliasName("Domino.VC_TIMEZONEFMT")]
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         [SpecialName()]
-        VC_TIMEZONEFMT get_TimeZoneFmt();
+        _VC_TIMEZONEFMT get_TimeZoneFmt();
         
         /// <summary>
         ///Determines the orientation of a number within a column.
@@ -202,7 +202,7 @@ namespace Domino {
         /// <summary>
         ///Specifies numeric display attributes that can add formatting to the value in a column.
         ///
-        ///Example: column.NumberAttrib = (VC_NUMATTR) (NSCUPUNCTUATED + NSCUPARENTHESES)
+        ///Example: column.NumberAttrib = (_VC_NUMATTR) (NSCUPUNCTUATED + NSCUPARENTHESES)
         ///</summary>
         [DispId(0x6002001C)]
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]

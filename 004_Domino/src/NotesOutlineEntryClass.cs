@@ -18,11 +18,11 @@ public class NotesOutlineEntryClass : NotesOutlineEntry, IOutlineEntry
 	public virtual extern void SetAction([MarshalAs(UnmanagedType.BStr), In] string pFormula);
 
 	/// <summary>
-	/// lClass is passed as the OE_CLASS enum, aliased so the type library sees Domino.OE_CLASS.
+	/// lClass is passed as the _OE_CLASS enum, aliased so the type library sees Domino._OE_CLASS.
 	/// </summary>
 	[MethodImpl(MethodImplOptions.InternalCall)]
 	[DispId(1610743840)]
-	public virtual extern void SetNamedElement([MarshalAs(UnmanagedType.Interface), In] NotesDatabase pIDb, [MarshalAs(UnmanagedType.BStr), In] string pElementName, [ComAliasName("Domino.OE_CLASS"), In] OE_CLASS lClass);
+	public virtual extern void SetNamedElement([MarshalAs(UnmanagedType.Interface), In] NotesDatabase pIDb, [MarshalAs(UnmanagedType.BStr), In] string pElementName, [ComAliasName("Domino.OE_CLASS"), In] _OE_CLASS lClass);
 
 	/// <summary>
 	/// pIObj is marshalled as a raw IUnknown, so any COM object can be passed here.

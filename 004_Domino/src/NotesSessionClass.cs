@@ -117,12 +117,12 @@ namespace Domino
         [return: MarshalAs(UnmanagedType.Interface)]
         public virtual extern NotesDXLImporter CreateDXLImporter();
         /// <summary>
-        /// lType is the SESS_POLICY enum marshalled as its integer value. The last two strings
+        /// lType is the _SESS_POLICY enum marshalled as its integer value. The last two strings
         /// default to empty BSTRs.
         /// </summary>
         [MethodImpl(MethodImplOptions.InternalCall), DispId(0x60020031)]
         [return: MarshalAs(UnmanagedType.Interface)]
-        public virtual extern NotesDocument GetUserPolicySettings([In, MarshalAs(UnmanagedType.BStr)] string pServer, [In, MarshalAs(UnmanagedType.BStr)] string pName, [In, ComAliasName("Domino.SESS_POLICY")] SESS_POLICY lType, [In, MarshalAs(UnmanagedType.BStr)] string pExplicitPolicy = "", [In, MarshalAs(UnmanagedType.BStr)] string pReserved = "");
+        public virtual extern NotesDocument GetUserPolicySettings([In, MarshalAs(UnmanagedType.BStr)] string pServer, [In, MarshalAs(UnmanagedType.BStr)] string pName, [In, ComAliasName("Domino.SESS_POLICY")] _SESS_POLICY lType, [In, MarshalAs(UnmanagedType.BStr)] string pExplicitPolicy = "", [In, MarshalAs(UnmanagedType.BStr)] string pReserved = "");
         [MethodImpl(MethodImplOptions.InternalCall), DispId(0x60020032)]
         [return: MarshalAs(UnmanagedType.BStr)]
         public virtual extern string HashPassword([In, MarshalAs(UnmanagedType.BStr)] string pPassword);

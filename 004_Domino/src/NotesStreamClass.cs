@@ -23,7 +23,7 @@ namespace Domino
         public virtual extern object Read([In] int lLength = -1);
         [MethodImpl(MethodImplOptions.InternalCall), DispId(0x6002000a)]
         [return: MarshalAs(UnmanagedType.BStr)]
-        public virtual extern string ReadText([In, ComAliasName("Domino.STMREAD_LEN")] STMREAD_LEN lLength = (STMREAD_LEN)(-1), [In, ComAliasName("Domino.EOL_TYPE")] EOL_TYPE lEOL = EOL_TYPE.EOL_CRLF);
+        public virtual extern string ReadText([In, ComAliasName("Domino.STMREAD_LEN")] _STMREAD_LEN lLength = (_STMREAD_LEN)(-1), [In, ComAliasName("Domino.EOL_TYPE")] EOL_TYPE lEOL = EOL_TYPE.EOL_CRLF);
         [MethodImpl(MethodImplOptions.InternalCall), DispId(0x6002000b)]
         public virtual extern void Truncate();
         [MethodImpl(MethodImplOptions.InternalCall), DispId(0x6002000c)]
