@@ -1,5 +1,11 @@
 using System;
+using System.Collections.Generic;
+using System.Globalization;
+using System.IO;
 using System.Windows.Forms;
+using ReaderDXL;
+using TORTEZA.MailExaminerCommon;
+using TORTEZA.SysMessagingItems;
 
 namespace Start
 {
@@ -8,7 +14,7 @@ namespace Start
     /// </summary>
     public static class Program
     {
-        private const string USAGE = "commands:\n  password";
+        private const string USAGE = "commands:\n  password\n  scan PATH [FROM TO]";
 
         [STAThread]
         public static int Main(string[] args)
@@ -18,6 +24,10 @@ namespace Start
             {
                 case "password":
                     return Password();
+                case "scan":
+                    if (args.Length == 2 || args.Length == 4)
+                        return Scan(args);
+                    goto default;
                 default:
                     Console.Error.WriteLine(USAGE);
                     return 2;
@@ -39,6 +49,84 @@ namespace Start
                     Console.WriteLine("empty password");
                 else
                     Console.WriteLine("password: " + f_objDialog.m_strPassword);
+            }
+            return 0;
+        }
+    
+        /// <summary>
+        /// The DXL reader's host: scans PATH, printing one line per event, then reads every item
+        /// and attachment again by its ID; with FROM and TO, lists each folder through the e-mail
+        /// filter on that range.
+        /// </summary>
+        private static int Scan(string[] args)
+        {
+            string f_strPath = Path.GetFullPath(args[1]).TrimEnd(Path.DirectorySeparatorChar);
+            DXLReader f_objReader = new DXLReader(new CreateParam { m_strSourcePath = f_strPath });
+            List<Folder> f_objFolders = new List<Folder>();
+            List<GenericMessageItem> f_objItems = new List<GenericMessageItem>();
+            f_objReader.eGetMailbox += mailbox => Console.WriteLine("mailbox {0} id={1}", mailbox.m_strMailboxName, mailbox.m_objMailboxID.m_strMailboxID);
+            f_objReader.eGetFolder += folder =>
+            {
+                f_objFolders.Add(folder);
+                Console.WriteLine("folder {0} id={1} parent={2}", folder.m_strFolderName, folder.m_objFolderID.m_strFolderID, folder.m_parentFolderID);
+            };
+            f_objReader.eGetMail += mail =>
+            {
+                if (mail.m_objMailID.m_strMailID == null)
+                {
+                    Console.WriteLine("mail (not readable) folder={0}", mail.m_objMailID.m_objFolderID.m_strFolderID);
+                    return;
+                }
+                f_objItems.Add(mail);
+                Console.WriteLine("mail \"{0}\" from={1} to={2} date={3:yyyy-MM-dd HH:mm} attachments={4}", mail.m_strSubject, mail.m_strFrom, mail.m_strTo, mail.m_dtDate, mail.Attachments.Count);
+            };
+            f_objReader.eventTaskFound += task =>
+            {
+                f_objItems.Add(task);
+                Console.WriteLine("task \"{0}\" start={1:yyyy-MM-dd HH:mm} due={2:yyyy-MM-dd HH:mm} attachments={3}", task.m_strSubject, task.m_dtStartDate, task.m_dtDueDate, task.Attachments.Count);
+            };
+            f_objReader.eventCalendarFound += appointment =>
+            {
+                f_objItems.Add(appointment);
+                Console.WriteLine("appointment \"{0}\" start={1:yyyy-MM-dd HH:mm} end={2:yyyy-MM-dd HH:mm} location={3} attachments={4}", appointment.m_strSubject, appointment.m_dtStart, appointment.m_dtEnd, appointment.m_strLocation, appointment.Attachments.Count);
+            };
+            f_objReader.eGetAttachment += attachment => Console.WriteLine("attachment {0} id={1} bytes={2}", attachment.FileName, attachment.Attachment_ID.m_strAttachmentID, attachment.AsArray.Length);
+            f_objReader.eGetPercentage += percent => Console.WriteLine("progress {0}%", percent);
+            f_objReader.eFolderItemsCompletion += completion => Console.WriteLine("folder complete id={0} items={1}", completion.m_objFolderID.m_strFolderID, completion.m_uiFolderItemsCnt);
+            f_objReader.Scan(new ScanParams { m_objScanType = ScanType.eFull });
+
+            Console.WriteLine("-- read again");
+            foreach (GenericMessageItem f_objItem in f_objItems.ToArray())
+            {
+                GenericMessageItem f_objAgain;
+                if (f_objItem is Mail)
+                    f_objAgain = f_objReader.GetMail(null, ((Mail)f_objItem).m_objMailID);
+                else if (f_objItem is TaskItem)
+                    f_objAgain = f_objReader.GetTask(null, ((TaskItem)f_objItem).Task_ID);
+                else
+                    f_objAgain = f_objReader.GetCalendar(null, ((AppointmentItem)f_objItem).Appointment_ID);
+                Console.WriteLine("read again {0} \"{1}\": {2}", f_objItem.GetType().Name, f_objItem.m_strSubject, f_objAgain == null ? "null" : "\"" + f_objAgain.m_strSubject + "\" body=\"" + f_objAgain.m_strBody + "\"");
+                if (f_objAgain == null)
+                    continue;
+                foreach (Attachment f_objAttachment in f_objAgain.Attachments)
+                {
+                    Attachment f_objRead = f_objReader.GetAttachment(f_objAttachment.Attachment_ID);
+                    Console.WriteLine("read again attachment {0}: {1}", f_objAttachment.Attachment_ID.m_strAttachmentID, f_objRead == null ? "null" : f_objRead.FileName + " bytes=" + f_objRead.AsArray.Length);
+                }
+            }
+
+            if (args.Length == 4)
+            {
+                ObjectFilter f_objFilter = new ObjectFilter { bIsEmailFilter = true, dtFromDate = DateTime.Parse(args[2], CultureInfo.InvariantCulture), dtToDate = DateTime.Parse(args[3], CultureInfo.InvariantCulture) };
+                // A date without a time takes in the whole of that day.
+                if (f_objFilter.dtToDate.TimeOfDay == TimeSpan.Zero)
+                    f_objFilter.dtToDate = f_objFilter.dtToDate.AddDays(1).AddTicks(-1);
+                foreach (Folder f_objFolder in f_objFolders)
+                {
+                    Console.WriteLine("-- folder {0}, mails from {1:yyyy-MM-dd HH:mm} to {2:yyyy-MM-dd HH:mm}", f_objFolder.m_strFolderName, f_objFilter.dtFromDate, f_objFilter.dtToDate);
+                    uint f_uiCount = f_objReader.GetFolderItems(new GetParams { ObjectFilter = f_objFilter }, f_objFolder.m_objFolderID);
+                    Console.WriteLine("passed {0}", f_uiCount);
+                }
             }
             return 0;
         }

@@ -982,7 +982,7 @@ namespace ReaderDXL
 
         #region GetFolderObject
         /// <summary>
-        /// Builds the Folder for a path. The name is the text after the last backslash. The ID is a
+        /// Builds the Folder for a path. The name is the text after the last path separator. The ID is a
         /// new GUID without hyphens, so it is 32 hex characters. The folder type is always eFile.
         /// The first folder built by this reader (cnt == 1) is parented to the mailbox. Later
         /// folders take the ID stored for their parent path, and if that path was never registered,
@@ -998,9 +998,9 @@ namespace ReaderDXL
                 DirectoryInfo myParent = new DirectoryInfo(p_strFolder);
                 if (myParent.Parent != null)
                     sCurFolderPath = System.IO.Directory.GetParent(p_strFolder).ToString();
-                int index = p_strFolder.LastIndexOf("\\");
+                int index = p_strFolder.LastIndexOf(Path.DirectorySeparatorChar);
                 string sCurFolderName = p_strFolder.Substring(index, p_strFolder.Length - index);
-                sCurFolderName = sCurFolderName.TrimStart(new char[] { '\\' });
+                sCurFolderName = sCurFolderName.TrimStart(new char[] { Path.DirectorySeparatorChar });
 
                 p_FolderObj.m_strFolderName = sCurFolderName;
                 p_FolderObj.m_objFolderID.m_objMailboxId = m_objMailbox.m_objMailboxID;
