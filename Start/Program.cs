@@ -1,11 +1,17 @@
 using System;
+using System.Collections;
 using System.Collections.Generic;
+using System.Drawing;
 using System.Globalization;
 using System.IO;
 using System.Windows.Forms;
+using ExportModule;
+using ExportModule.UserControls;
 using ReaderDXL;
+using Settings;
 using TORTEZA.MailExaminerCommon;
 using TORTEZA.SysMessagingItems;
+using TORTEZA.Writer.SysWriterCommon;
 
 namespace Start
 {
@@ -14,7 +20,7 @@ namespace Start
     /// </summary>
     public static class Program
     {
-        private const string USAGE = "commands:\n  password\n  scan PATH [FROM TO]";
+        private const string USAGE = "commands:\n  password\n  scan PATH [FROM TO]\n  map exchange|office365 ACCOUNTS [--admin NAME PASSWORD] [--csv MAPPING] PATH...";
 
         [STAThread]
         public static int Main(string[] args)
@@ -27,6 +33,10 @@ namespace Start
                 case "scan":
                     if (args.Length == 2 || args.Length == 4)
                         return Scan(args);
+                    goto default;
+                case "map":
+                    if (args.Length >= 4 && (args[1] == "exchange" || args[1] == "office365"))
+                        return Map(args);
                     goto default;
                 default:
                     Console.Error.WriteLine(USAGE);
@@ -60,7 +70,7 @@ namespace Start
         /// </summary>
         private static int Scan(string[] args)
         {
-            string f_strPath = Path.GetFullPath(args[1]).TrimEnd(Path.DirectorySeparatorChar);
+            string f_strPath = FullPath(args[1]);
             DXLReader f_objReader = new DXLReader(new CreateParam { m_strSourcePath = f_strPath });
             List<Folder> f_objFolders = new List<Folder>();
             List<GenericMessageItem> f_objItems = new List<GenericMessageItem>();
@@ -129,6 +139,86 @@ namespace Start
                 }
             }
             return 0;
+        }
+    
+        /// <summary>
+        /// The export screens' host: finds the mailboxes in each PATH with the DXL reader and
+        /// shows the naming convention panel above the mailbox mapping grid, whose target
+        /// accounts the Exchange stand-in checks against ACCOUNTS.
+        /// </summary>
+        private static int Map(string[] args)
+        {
+            bool f_bExchange = args[1] == "exchange";
+            ExchangeUserCredentials f_objCredentials = new ExchangeUserCredentials();
+            Dictionary<string, UserCredentials> f_dictMapping = new Dictionary<string, UserCredentials>();
+            List<string> f_lstPaths = new List<string>();
+            bool f_bImpersonation = false, f_bCsv = false;
+            for (int i = 3; i < args.Length; i++)
+            {
+                if (args[i] == "--admin" && i + 2 < args.Length)
+                {
+                    f_bImpersonation = true;
+                    f_objCredentials.UserAdmin = new Credentials(args[i + 1], args[i + 2]);
+                    i += 2;
+                }
+                else if (args[i] == "--csv" && i + 1 < args.Length)
+                {
+                    f_bCsv = true;
+                    // Lines of: file path,mailbox name,target account,password
+                    foreach (string f_strLine in File.ReadAllLines(args[++i]))
+                    {
+                        string[] f_strParts = f_strLine.Split(new[] { ',' }, 4);
+                        if (f_strParts.Length == 4)
+                            f_dictMapping[FullPath(f_strParts[0]).ToUpper() + "," + f_strParts[1].Trim().ToUpper()] = new UserCredentials { UserName = f_strParts[2].Trim(), UserPass = f_strParts[3].Trim() };
+                    }
+                }
+                else
+                    f_lstPaths.Add(FullPath(args[i]));
+            }
+            if (f_lstPaths.Count == 0)
+            {
+                Console.Error.WriteLine(USAGE);
+                return 2;
+            }
+            Stubs.Exchange.ExchangeServer.AccountsFile = args[2];
+            GeneralSettings.m_strSelectedExportType = f_bExchange ? "LIVE EXCHANGE" : "OFFICE 365";
+            ExportOptionView.ExpAs = f_bExchange ? ExportAs.EXCHANGE : ExportAs.Office365;
+            GeneralSettings.m_useImpersonationExch = f_bExchange && f_bImpersonation;
+            GeneralSettings.m_UseImpersonationO365 = !f_bExchange && f_bImpersonation;
+            GeneralSettings.m_objExchangeUserCredentials = f_bExchange ? f_objCredentials : new ExchangeUserCredentials();
+            GeneralSettings.m_objO365UserCredentials = f_bExchange ? new ExchangeUserCredentials() : f_objCredentials;
+            GeneralSettings.m_strExchUseCSV = f_bCsv;
+
+            Hashtable f_objMailboxes = new Hashtable();
+            foreach (string f_strPath in f_lstPaths)
+            {
+                DXLReader f_objReader = new DXLReader(new CreateParam { m_strSourcePath = f_strPath });
+                f_objReader.eGetMailbox += mailbox =>
+                {
+                    string f_strName = Path.GetFileName(mailbox.m_strMailboxName);
+                    f_objMailboxes[f_strName] = new MailBoxReaderMap { FilePath = f_strPath, MailboxName = f_strName, Reader_MailboxID = mailbox.m_objMailboxID.m_strReaderID + "_" + mailbox.m_objMailboxID.m_strMailboxID };
+                };
+                f_objReader.eGetFolder += folder => { };
+                f_objReader.Scan(new ScanParams { m_objScanType = ScanType.eBasic });
+            }
+
+            Form f_objForm = new Form { Text = "Mailbox mapping", ClientSize = new Size(760, 540), StartPosition = FormStartPosition.CenterScreen };
+            NamingConvention f_objNaming = new NamingConvention(XMLDoc.m_xmlDoc.SelectSingleNode("//NamingConvention")) { Dock = DockStyle.Top };
+            MailboxMappingGridControl f_objGrid = new MailboxMappingGridControl(f_objMailboxes, f_dictMapping) { Dock = DockStyle.Fill };
+            f_objGrid.ExportBtnVisible1 += valid => Console.WriteLine("ExportBtnVisible1 " + valid);
+            f_objForm.Controls.Add(f_objGrid);
+            f_objForm.Controls.Add(f_objNaming);
+            if (f_bCsv)
+                f_objGrid.loadGrid();
+            Application.Run(f_objForm);
+            Console.WriteLine("naming convention: " + ((ComboBox)f_objNaming.Controls.Find("cmbNamingConvention", true)[0]).SelectedItem);
+            Console.WriteLine("delimiter: " + f_objNaming.cmb_Delimier.SelectedItem);
+            return 0;
+        }
+
+        private static string FullPath(string p_strPath)
+        {
+            return Path.GetFullPath(p_strPath.Trim()).TrimEnd(Path.DirectorySeparatorChar);
         }
     }
 }

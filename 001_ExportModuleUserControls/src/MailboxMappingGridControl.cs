@@ -40,7 +40,7 @@ namespace ExportModule.UserControls
         ExchangeUserCredentials  m_objO365UserCredentials               =   null;
         DataColumn dt   =   null;
         private ExportModule.Presenter.UserValidationControlPresenter    f_objUserValidationControlPresenter  = null;
-        AutoResetEvent m_objResetEvent = null;
+        AutoResetEvent m_objResetEvent = new AutoResetEvent(false);
         BackgroundWorker ValidateBakGrndWorkr   =    null;
         ProgressView progress = null;
         Dictionary<string, string> m_dictMailboxToExchMailbox =   null;
@@ -153,7 +153,7 @@ namespace ExportModule.UserControls
 
 
 
-                dc = dtMailboxInfo.Columns.Add("Validate", typeof(Image));
+                dc = dtMailboxInfo.Columns.Add("Validate", typeof(Bitmap));
                 dc = new DataColumn("ReaderId_MailboxId", typeof(string));
 
                 // The "Hidden" flag only marks the column. The grid hides it itself by setting
@@ -232,7 +232,8 @@ namespace ExportModule.UserControls
             else
             {
 
-                this.AddRowToDataGridView();
+                foreach (string f_strMailboxName in m_dictSorMailboxDestMailbox.Keys)
+                    this.AddRowToDataGridView(f_strMailboxName);
                 sysDataGridMailbox.ReadOnly = false;
             }
 
@@ -382,6 +383,9 @@ namespace ExportModule.UserControls
             // This runs on a worker thread. AddRowToDataGridView marshals itself to the grid's
             // thread through InvokeRequired.
             Init();
+            // Releases the constructor that waits for the rows; RunWorkerCompleted can't, as it
+            // needs the thread that constructor blocks.
+            m_objResetEvent.Set();
         }
         /// <summary>
         /// This event handler closes the progress window when the work is complete.
