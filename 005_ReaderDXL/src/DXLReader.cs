@@ -74,9 +74,7 @@ namespace ReaderDXL
                     f_objTask.m_dtDueDate = ItemDate(f_objDoc, f_objNs, "DueDateTime") ?? DateTime.MinValue;
                     ReadCommon(f_objTask, f_objDoc, f_objNs, f_strItemID, IPMClassType.IPM_Task);
                     f_objTask.Task_ID = new TaskID(m_strReaderID, f_strMailboxID, FolderID, f_strItemID);
-                    f_objTask.Task_ID.m_objFolderID.m_FolderType = (int)FolderType.eFile;
-                    RecordEntry(FolderID, f_objTask.Task_ID.GetUniqueID(), p_dxlFilePath);
-                    ProcessItemAttachments(f_objTask, f_objTask.Task_ID, f_objTask.Task_ID.GetUniqueID(), FolderID, IPMClassType.IPM_Task);
+                    RegisterItem(f_objTask, f_objTask.Task_ID, f_objTask.Task_ID.GetUniqueID(), FolderID, p_dxlFilePath, IPMClassType.IPM_Task);
                     pObject = f_objTask;
                 }
                 else if (f_strForm == "Appointment")
@@ -88,9 +86,7 @@ namespace ReaderDXL
                     f_objAppointment.m_strLocation = ItemText(f_objDoc, f_objNs, "Location") ?? ItemText(f_objDoc, f_objNs, "Room");
                     ReadCommon(f_objAppointment, f_objDoc, f_objNs, f_strItemID, IPMClassType.IPM_Appointment);
                     f_objAppointment.Appointment_ID = new AppointmentID(m_strReaderID, f_strMailboxID, FolderID, f_strItemID);
-                    f_objAppointment.Appointment_ID.m_objFolderID.m_FolderType = (int)FolderType.eFile;
-                    RecordEntry(FolderID, f_objAppointment.Appointment_ID.GetUniqueID(), p_dxlFilePath);
-                    ProcessItemAttachments(f_objAppointment, f_objAppointment.Appointment_ID, f_objAppointment.Appointment_ID.GetUniqueID(), FolderID, IPMClassType.IPM_Appointment);
+                    RegisterItem(f_objAppointment, f_objAppointment.Appointment_ID, f_objAppointment.Appointment_ID.GetUniqueID(), FolderID, p_dxlFilePath, IPMClassType.IPM_Appointment);
                     pObject = f_objAppointment;
                 }
                 if (pObject != null)
@@ -122,24 +118,23 @@ namespace ReaderDXL
             }
         }
 
-        private void ProcessItemAttachments(GenericMessageItem p_objItem, GenericItemID p_objItemID, string p_strUniqueID, string p_strFolderID, IPMClassType p_objType)
+        /// <summary>
+        /// A task or appointment, as raiseMailFoundEvent does for a mail: records the file it
+        /// came from under its folder, for GetTask and GetCalendar, and reports its attachments.
+        /// </summary>
+        private void RegisterItem(GenericMessageItem p_objItem, GenericItemID p_objItemID, string p_strUniqueID, string p_strFolderID, string p_strFilePath, IPMClassType p_objType)
         {
+            p_objItemID.m_objFolderID.m_FolderType = (int)FolderType.eFile;
+            FolderEntry f_objEntry;
+            if (p_strFolderID != null && m_GenericdictList.TryGetValue(p_strFolderID, out f_objEntry))
+            {
+                if (f_objEntry.EntryList == null)
+                    f_objEntry.EntryList = new System.Collections.Generic.Dictionary<string, string>();
+                f_objEntry.EntryList[p_strUniqueID] = p_strFilePath;
+            }
             foreach (Attachment f_objAttachment in p_objItem.Attachments)
                 f_objAttachment.Attachment_ID.m_objItemID = p_objItemID;
             processAttachment(p_strUniqueID, p_objItem.Attachments, p_strFolderID, p_objType, p_objItemID);
-        }
-
-        /// <summary>
-        /// Records the file an item came from under its folder, for GetTask and GetCalendar.
-        /// </summary>
-        private void RecordEntry(string p_strFolderID, string p_strUniqueID, string p_strFilePath)
-        {
-            FolderEntry f_objEntry;
-            if (p_strFolderID == null || !m_GenericdictList.TryGetValue(p_strFolderID, out f_objEntry))
-                return;
-            if (f_objEntry.EntryList == null)
-                f_objEntry.EntryList = new System.Collections.Generic.Dictionary<string, string>();
-            f_objEntry.EntryList[p_strUniqueID] = p_strFilePath;
         }
 
         /// <summary>
