@@ -210,9 +210,12 @@ namespace Start
             f_objForm.Controls.Add(f_objNaming);
             if (f_bCsv)
                 f_objGrid.loadGrid();
+            f_objForm.FormClosed += (sender, e) =>
+            {
+                Console.WriteLine("naming convention: " + ((ComboBox)f_objNaming.Controls.Find("cmbNamingConvention", true)[0]).SelectedItem);
+                Console.WriteLine("delimiter: " + f_objNaming.cmb_Delimier.SelectedItem);
+            };
             Application.Run(f_objForm);
-            Console.WriteLine("naming convention: " + ((ComboBox)f_objNaming.Controls.Find("cmbNamingConvention", true)[0]).SelectedItem);
-            Console.WriteLine("delimiter: " + f_objNaming.cmb_Delimier.SelectedItem);
             return 0;
         }
 
