@@ -153,6 +153,8 @@ namespace ExportModule.UserControls
 
 
 
+                // Typed Bitmap, the type of the images it holds: Mono's grid makes an image column
+                // only for that type, and shows an Image-typed column as text.
                 dc = dtMailboxInfo.Columns.Add("Validate", typeof(Bitmap));
                 dc = new DataColumn("ReaderId_MailboxId", typeof(string));
 
