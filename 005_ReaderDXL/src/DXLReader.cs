@@ -1,5 +1,5 @@
 using System;
-using System.Collections;
+using System.Collections.Generic;
 using System.Globalization;
 using System.Text.RegularExpressions;
 using System.Xml;
@@ -129,7 +129,7 @@ namespace ReaderDXL
             if (p_strFolderID != null && m_GenericdictList.TryGetValue(p_strFolderID, out f_objEntry))
             {
                 if (f_objEntry.EntryList == null)
-                    f_objEntry.EntryList = new System.Collections.Generic.Dictionary<string, string>();
+                    f_objEntry.EntryList = new Dictionary<string, string>();
                 f_objEntry.EntryList[p_strUniqueID] = p_strFilePath;
             }
             foreach (Attachment f_objAttachment in p_objItem.Attachments)
@@ -155,10 +155,10 @@ namespace ReaderDXL
             }
             if (f_objParts.Count == 0)
                 return f_objItem.InnerText.Trim();
-            ArrayList f_objTexts = new ArrayList();
+            List<string> f_lstTexts = new List<string>();
             foreach (XmlNode f_objPart in f_objParts)
-                f_objTexts.Add(f_objPart.InnerText);
-            return string.Join(f_strSeparator, (string[])f_objTexts.ToArray(typeof(string)));
+                f_lstTexts.Add(f_objPart.InnerText);
+            return string.Join(f_strSeparator, f_lstTexts);
         }
 
         /// <summary>
