@@ -20,6 +20,15 @@ namespace Tests
 
         private MailboxMappingGridControl NewGrid(ExportAs exportAs, bool impersonation, Dictionary<string, UserCredentials> csv)
         {
+            Configure(exportAs, impersonation, csv);
+            Hashtable mailboxes = new Hashtable();
+            foreach (string name in new[] { "Alice", "Bob" })
+                mailboxes[name] = new MailBoxReaderMap { FilePath = "/mail/" + name, MailboxName = name, Reader_MailboxID = "reader_" + name };
+            return Hosted(new MailboxMappingGridControl(mailboxes, csv));
+        }
+
+        private void Configure(ExportAs exportAs, bool impersonation, Dictionary<string, UserCredentials> csv)
+        {
             ExchangeServer.AccountsFile = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Data", "accounts.txt");
             ExportOptionView.ExpAs = exportAs;
             GeneralSettings.m_strSelectedExportType = exportAs == ExportAs.EXCHANGE ? "LIVE EXCHANGE" : "OFFICE 365";
@@ -30,11 +39,10 @@ namespace Tests
             GeneralSettings.m_objO365UserCredentials = exportAs == ExportAs.Office365 ? admin : new ExchangeUserCredentials();
             GeneralSettings.m_strExchUseCSV = csv.Count > 0;
             GeneralSettings.m_dictMbName_O365Object.Clear();
+        }
 
-            Hashtable mailboxes = new Hashtable();
-            foreach (string name in new[] { "Alice", "Bob" })
-                mailboxes[name] = new MailBoxReaderMap { FilePath = "/mail/" + name, MailboxName = name, Reader_MailboxID = "reader_" + name };
-            MailboxMappingGridControl control = new MailboxMappingGridControl(mailboxes, csv);
+        private MailboxMappingGridControl Hosted(MailboxMappingGridControl control)
+        {
             control.ExportBtnVisible1 += valid => { lock (m_lstResults) m_lstResults.Add(valid); };
             new Form { Controls = { control } };
             m_objGrid = (DataGridView)control.Controls.Find("sysDataGridMailbox", true)[0];
@@ -76,6 +84,26 @@ namespace Tests
             Assert.Equal("Invalid", m_objGrid[4, Row("Bob")].Tag);
             Assert.True(m_objGrid[2, Row("Bob")].Style.Font.Strikeout);
             Assert.Equal("Secret1", GeneralSettings.m_objExchangeUserCredentials.UserAdmin.Password);
+        }
+
+        [Fact]
+        public void GridFromAGivenMappingPutsEachImageInTheValidateColumn()
+        {
+            Configure(ExportAs.EXCHANGE, false, new Dictionary<string, UserCredentials>());
+            Dictionary<string, UserCredentials> mapping = new Dictionary<string, UserCredentials>
+            {
+                { "Alice", new UserCredentials { UserName = "alice@contoso.example" } },
+                { "Bob", new UserCredentials { UserName = "bob@contoso.example" } },
+            };
+            Dictionary<string, string> paths = new Dictionary<string, string> { { "Alice", "/mail/Alice" }, { "Bob", "/mail/Bob" } };
+            Hosted(new MailboxMappingGridControl(mapping, paths, new Dictionary<string, string>())).FindForm().Show();
+
+            Assert.Equal(2, m_objGrid.Rows.Count);
+            foreach (DataGridViewRow row in m_objGrid.Rows)
+            {
+                Assert.IsType<Bitmap>(row.Cells["Validate"].Value);
+                Assert.False(row.Cells["Account Password"].Value is Image);
+            }
         }
 
         [Fact]

@@ -474,8 +474,8 @@ namespace ExportModule.UserControls
 
                     f_Name  =   f_dictMailboxToExchMailbox.UserName;
                     f_bIsValidMailbox = false;
-                    // The mailbox is validated before the row is added, so the image at index 3
-                    // already reflects the result.
+                    // The mailbox is validated before the row is added, so the image in the
+                    // Validate column already reflects the result.
                     f_bIsValidMailbox = validateMailbox(f_Name, m_strSelectedExportAs);
 
                     Font    oFont   =   new Font("Segoe UI", 8.25f);
@@ -494,11 +494,11 @@ namespace ExportModule.UserControls
                     drwRowInfo[2]   =     f_Name;
                     if (f_bIsValidMailbox)
                     {
-                        drwRowInfo[3]   =     Resources.valid;
+                        drwRowInfo["Validate"]   =     Resources.valid;
                     }
                     else
                     {
-                        drwRowInfo[3]   =      Resources.Invalid;
+                        drwRowInfo["Validate"]   =      Resources.Invalid;
                     }
 
                     Settings.GeneralSettings.m_dtMailboxInfo.Rows.Add(drwRowInfo);
