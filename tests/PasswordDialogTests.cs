@@ -44,9 +44,14 @@ namespace Tests
             Find<Button>(dialog, "sysBtnCancel").PerformClick();
             Assert.Null(dialog.m_strPassword);
 
+            MethodInfo onKeyUp = typeof(Control).GetMethod("OnKeyUp", BindingFlags.NonPublic | BindingFlags.Instance);
             dialog = Open("", true);
-            typeof(Control).GetMethod("OnKeyUp", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(dialog, new object[] { new KeyEventArgs(Keys.Return) });
-            Assert.Equal("", dialog.m_strPassword);
+            onKeyUp.Invoke(dialog, new object[] { new KeyEventArgs(Keys.Return) });
+            Assert.True(dialog.Visible);
+            Assert.True(Find<Label>(dialog, "sysLblError").Visible);
+            Find<TextBox>(dialog, "sysTxtPassword").Text = "typed";
+            onKeyUp.Invoke(dialog, new object[] { new KeyEventArgs(Keys.Return) });
+            Assert.Equal("typed", dialog.m_strPassword);
             Assert.False(dialog.Visible);
         }
     }

@@ -89,10 +89,8 @@ namespace SysFramework.Alert
         private void MainForm_KeyUp(object sender, KeyEventArgs e)
         { if (e.KeyCode == Keys.Return)
                 {
-                    // Enter stores the text as it is, even when empty, and does not look at the
-                    // checkbox.
-                    m_strPassword = sysTxtPassword.Text;
-                    Close();
+                    // Enter follows the OK button's rules, checkbox included.
+                    sysBtnOk_Click(sender, e);
                 }
         }
         #endregion
