@@ -1,5 +1,6 @@
 using System.Data;
 using ReaderDXL;
+using TORTEZA.SysMessagingItems;
 using Xunit;
 
 namespace Tests
@@ -17,13 +18,20 @@ namespace Tests
             table.Columns.Add("Flags", typeof(string));
             table.Columns.Add("RTF Compressed Body", typeof(byte[]));
             DataRow row = table.Rows.Add("Quarterly report", "9", s_bytLzfu);
+            DataTable attachments = new DataTable();
+            attachments.Columns.Add("3707", typeof(string));
+            attachments.Columns.Add("3701", typeof(byte[]));
+            attachments.Rows.Add("plan.txt", new byte[] { 1, 2, 3 });
 
-            EmailItem.EmailItemE item = new EmailItem.EmailItemE(1, row, null, null);
+            EmailItem.EmailItemE item = new EmailItem.EmailItemE(1, row, attachments, null);
 
             Assert.Equal("Quarterly report", item.Subject);
             Assert.Equal(9, item.Flags);
             Assert.False(item.UnRead);
             Assert.Equal(@"{\rtf1 hi}", item.RTFBody);
+            Attachment attachment = Assert.IsType<Attachment>(Assert.Single(item.Attachments));
+            Assert.Equal("plan.txt", attachment.FileName);
+            Assert.Equal(new byte[] { 1, 2, 3 }, attachment.AsArray);
         }
 
         [Fact]

@@ -233,8 +233,8 @@ namespace ReaderDXL
         #region processAttachment
         /// <summary>
         /// For each attachment, stamps the owning item's ID and IPM type, then raises
-        /// eGetAttachment once for that attachment. Any exception ends the loop without being
-        /// logged.
+        /// eGetAttachment once for that attachment when it has a subscriber. Any exception ends the
+        /// loop and is logged.
         /// </summary>
         internal void processAttachment(string p_strMailId, System.Collections.ArrayList p_oAttachment, string p_sFolderId, IPMClassType p_objIPMType, GenericItemID p_obGenID)
         {
@@ -247,13 +247,15 @@ namespace ReaderDXL
                     f_objattachment = (Attachment)p_oAttachment[i];
                     f_objattachment.Attachment_ID.m_objItemID = p_obGenID;
                     f_objattachment.Attachment_ID.m_objItemType = p_objIPMType;
-                    eGetAttachment(f_objattachment);
+                    if (eGetAttachment != null)
+                        eGetAttachment(f_objattachment);
                     f_objattachment = null;
                 }
 
             }
             catch (Exception Ex)
             {
+                m_ObjLog.LogError(CLASS_NAME, "processAttachment", Ex);
             }
             finally
             {
@@ -960,18 +962,24 @@ namespace ReaderDXL
 
         #region CountTotalNoofFolder
         /// <summary>
-        /// Adds one to m_itemCount for every subdirectory below p_FolderPath, recursively. It
-        /// returns without counting anything when the folder itself is named MSOCache or one of the
-        /// listed system folders, such as Windows or Program Files. The same rule is used by the
+        /// Adds one to m_itemCount for every subdirectory below p_FolderPath, recursively. When the
+        /// folder itself is named MSOCache or one of the listed system folders, such as Windows or
+        /// Program Files, it takes back the one its parent added and returns. A folder that can't
+        /// be listed adds nothing below it. The same rules are used by the
         /// walk in GetFolderItems, so the count and the folders visited stay in step.
         /// </summary>
         private void CountTotalNoofFolder(string p_FolderPath)
         {
             System.IO.DirectoryInfo myParent = new System.IO.DirectoryInfo(p_FolderPath);
             if (!(!(string.Equals(myParent.Name, "Program Files (x86)")) && !(string.Equals(myParent.Name, "Program Files")) && !(string.Equals(myParent.Name, "ProgramData")) && !(string.Equals(myParent.Name, "Users")) && !(string.Equals(myParent.Name, "Windows")) && !(string.Equals(myParent.Name, "Recovery")) && !(string.Equals(myParent.Name, "$RECYCLE.BIN")) && !(string.Equals(myParent.Name, "System Volume Information")) && !(string.Equals(myParent.Name, "Documents and Settings"))) || (string.Equals(myParent.Name, "MSOCache")))
+            {
+                m_itemCount--;
                 return;
+            }
             myParent = null;
-            string[] folders = System.IO.Directory.GetDirectories(p_FolderPath);
+            string[] folders = new string[0];
+            try { folders = System.IO.Directory.GetDirectories(p_FolderPath); }
+            catch (Exception) { }
             foreach (string f_strFolder in folders)
             {
                 m_itemCount++;
@@ -1021,9 +1029,8 @@ namespace ReaderDXL
                 }
 
                 p_FolderObj.m_strMailboxName = m_objMailbox.m_strMailboxName;
-                // The stored folder path is the input path with the folder name appended once
-                // more. For example, C:\a\b gives C:\a\b\b.
-                p_FolderObj.m_folderPath = p_strFolder + "\\" + p_FolderObj.m_strFolderName;
+                // The stored folder path is the input path itself.
+                p_FolderObj.m_folderPath = p_strFolder;
                 return true;
             }
             catch (Exception ex)

@@ -63,6 +63,16 @@ namespace ReaderDXL
                 foreach (DataRow objDataRow in p_Attachments.Rows)
                 {
                     Attachment objAttachment = new Attachment();
+                    //---set file name
+                    if (objDataRow.Table.Columns.Contains("3707"))
+                        if (objDataRow["3707"] != DBNull.Value)
+                            objAttachment.FileName = (string)objDataRow["3707"];
+                    //---set data: the file's bytes, or else an embedded message
+                    if (objDataRow.Table.Columns.Contains("3701"))
+                        if (objDataRow["3701"] is byte[])
+                            objAttachment.AsArray = (byte[])objDataRow["3701"];
+                        else if (objDataRow["3701"] != DBNull.Value)
+                            objAttachment.EmbeddedMessage = objDataRow["3701"];
 
                     // The list is created only once a row exists. A later call adds to the same
                     // list rather than replacing it.
@@ -130,7 +140,7 @@ namespace ReaderDXL
                 try
                 {                
                     //{ header
-                    string RtfPrefixStr = @"{\rtf1\ansi\mac\deff0\deftab720{\fonttbl;}{\f0\fnil \froman \fswiss \fmodern \fscript \fdecor MS Sans SerifSymbolArialTimes New RomanCourier{\colortbl\red0\green0\blue0" + "\n\r" + @"\par \pard\plain\f0\fs20\b\i\u\tab\tx";
+                    string RtfPrefixStr = @"{\rtf1\ansi\mac\deff0\deftab720{\fonttbl;}{\f0\fnil \froman \fswiss \fmodern \fscript \fdecor MS Sans SerifSymbolArialTimes New RomanCourier{\colortbl\red0\green0\blue0" + "\r\n" + @"\par \pard\plain\f0\fs20\b\i\u\tab\tx";
 
                     // A buffer shorter than 16 bytes makes ReadInt32 throw EndOfStreamException,
                     // which the outer catch turns into a false return.
