@@ -84,6 +84,10 @@ namespace Tests
             Assert.Equal("Invalid", m_objGrid[4, Row("Bob")].Tag);
             Assert.True(m_objGrid[2, Row("Bob")].Style.Font.Strikeout);
             Assert.Equal("Secret1", GeneralSettings.m_objExchangeUserCredentials.UserAdmin.Password);
+
+            Edit("Alice", 2, "alice@contoso.example");
+            Assert.True(m_lstResults[m_lstResults.Count - 1]);
+            Assert.Equal("Secret1", m_objGrid[3, Row("Alice")].Tag);
         }
 
         [Fact]
@@ -136,6 +140,10 @@ namespace Tests
             Assert.Equal("Valid", m_objGrid[4, Row("Alice")].Tag);
             Assert.Equal("Invalid", m_objGrid[4, Row("Bob")].Tag);
             Assert.Equal(2, m_lstResults.Count);
+
+            NewGrid(ExportAs.EXCHANGE, true, csv).loadGrid();
+            Assert.Equal(2, m_objGrid.Rows.Count);
+            Assert.Equal("Valid", m_objGrid[3, Row("Alice")].Tag);
         }
     }
 }

@@ -95,6 +95,9 @@ namespace ExportModule.UserControls
             InitBgWrker();  
             Thread t = new Thread (InitProgressView);
             t.Start();
+            // The worker's completion closes the dialog through Invoke, which needs its handle.
+            while (progress == null || !progress.IsHandleCreated)
+                Thread.Sleep(10);
             // RunWorkerAsync throws InvalidOperationException while the worker is busy, so this
             // spins until it is idle.
             while (ValidateBakGrndWorkr.IsBusy)
@@ -229,6 +232,9 @@ namespace ExportModule.UserControls
                     InitBgWrker();
                     Thread t = new Thread(InitProgressView);
                     t.Start();
+                    // The worker's completion closes the dialog through Invoke, which needs its handle.
+                    while (progress == null || !progress.IsHandleCreated)
+                        Thread.Sleep(10);
                  ValidateBakGrndWorkr.RunWorkerAsync();
             }
             else
@@ -382,9 +388,12 @@ namespace ExportModule.UserControls
         /// <param name="e">DoWorkEventArgs</param>
         private void ValidateBakGrndWorkr_DoWork(object sender, DoWorkEventArgs e)
         {
-            // This runs on a worker thread. AddRowToDataGridView marshals itself to the grid's
-            // thread through InvokeRequired.
-            Init();
+            // This runs on a worker thread. Init changes the grid, so once the grid has a handle it
+            // runs on the grid's thread.
+            if (sysDataGridMailbox.InvokeRequired)
+                sysDataGridMailbox.Invoke(new MethodInvoker(Init));
+            else
+                Init();
             // Releases the constructor that waits for the rows; RunWorkerCompleted can't, as it
             // needs the thread that constructor blocks.
             m_objResetEvent.Set();
@@ -444,8 +453,9 @@ namespace ExportModule.UserControls
                 sysDataGridMailbox.Refresh();
                 sysDataGridMailbox.RefreshEdit();
             }
-            catch (Exception)
+            catch (Exception ex)
             {
+                m_objLogFile.LogDebug("MailboxMappingGridControl", " Init", ex);
             }
         }
        
@@ -572,10 +582,9 @@ namespace ExportModule.UserControls
                                 {
                                     f_Name = f_dictMailboxToExchMailbox.UserName;
                                     drwRowInfo[2] = f_Name;
-                                    // Index 3 is the password column only without impersonation.
-                                    // With impersonation it is the Validate column and is
-                                    // overwritten with the Unknown image just below.
-                                    drwRowInfo[3] = f_dictMailboxToExchMailbox.UserPass;
+                                    // The password column exists only without impersonation.
+                                    if (drwRowInfo.Table.Columns.Contains("Account Password"))
+                                        drwRowInfo["Account Password"] = f_dictMailboxToExchMailbox.UserPass;
                                 }
                             }
                             else
@@ -1288,8 +1297,10 @@ namespace ExportModule.UserControls
                             else
                             {
                                 // The Tag must get the clear password before the Value is masked
-                                // further down. Otherwise validation would receive bullets.
-                                sysDataGridMailbox[3, e.RowIndex].Tag = sysDataGridMailbox[3, e.RowIndex].Value;
+                                // further down. Otherwise validation would receive bullets. A
+                                // name edit keeps a Tag already taken, as the Value may be masked.
+                                if (e.ColumnIndex != 2 || sysDataGridMailbox[3, e.RowIndex].Tag == null)
+                                    sysDataGridMailbox[3, e.RowIndex].Tag = sysDataGridMailbox[3, e.RowIndex].Value;
                                 strFilePath = sysDataGridMailbox[3, e.RowIndex].Tag.ToString();
 
                             }
